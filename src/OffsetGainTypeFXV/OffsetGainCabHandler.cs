@@ -81,7 +81,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
 					MessageBox.Show(
 						message,
-						stBase.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+						stBase.GetString((GXW3StringID)Mileria.GXW3.Resource.Common.StringID.IDS_COMMON_APPNAME),
 						MessageBoxButtons.OK,
 						MessageBoxIcon.Asterisk
 					);
@@ -485,7 +485,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             }
 
             StringTable stringTable = StringTable.CreateStringTable<OffsetGainCabHandler>(this);
-            String title = stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME);
+            String title = stringTable.GetString((GXW3StringID)Mileria.GXW3.Resource.Common.StringID.IDS_COMMON_APPNAME);
             String message = stringTable.GetString(GXW3StringID.IDS_ERROR_SHIFTCHANGE);
 
             bool retOK = false;

@@ -299,7 +299,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 			// エラーメッセージ
 			strMsg = m_stringTable.GetString(GXW3StringID.IDS_OFFSETGAIN_TUNING_VALUE);
 			MessageBox.Show(strMsg, 
-							m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+							m_stringTable.GetString((GXW3StringID)Mileria.GXW3.Resource.Common.StringID.IDS_COMMON_APPNAME),
 							MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
 			// The rejected text is selected so the user can retype it directly.
@@ -510,7 +510,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 		OffsetGainCabHandler.OFFSETGAIN_RESULT result = m_handler.
 			ChangeRangeSetting(m_channel, m_userRangeComboBox.SelectedIndex, data, m_offsetRadioButton.Checked);
 
-		if(OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_OK != result)
+		if(OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_SUCCESS != result)
 		{
 			m_commErr = true;
 			this.KillButtonEnable();
@@ -534,7 +534,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 		// m_channel still holds the previously selected channel here; it is updated only after the
 		// call succeeds.
 		OffsetGainCabHandler.OFFSETGAIN_RESULT result = m_handler.ChangeChannel(m_channel);
-		if(OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_OK != result)
+		if(OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_SUCCESS != result)
 		{
 			m_commErr = true;
 			this.KillButtonEnable();
@@ -665,7 +665,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 		// シフトモード実行試行確認メッセージの表示
 		strMsg = m_stringTable.GetString(GXW3StringID.IDS_OFFSETGAIN_FLASH_CONFIRM);
 		DialogResult msgResult = MessageBox.Show(strMsg,
-							m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+							m_stringTable.GetString((GXW3StringID)Mileria.GXW3.Resource.Common.StringID.IDS_COMMON_APPNAME),
 							MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation,MessageBoxDefaultButton.Button2);
 
 		if(System.Windows.Forms.DialogResult.Yes != msgResult)
@@ -675,7 +675,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 
 		result = (OffsetGainCabHandler.OFFSETGAIN_RESULT)m_handler.ShiftMode(OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_DA);
 
-        if (OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_OK != result)
+        if (OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_SUCCESS != result)
 		{
 			// Only a timeout shows a message. Other failures return false without one.
 			if(OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_TIMEOUT == result)
@@ -683,7 +683,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 				// タイムアウトならエラーメッセージの表示
 				strMsg = m_stringTable.GetString(GXW3StringID.IDS_OFFSETGAIN_FLASH_TIMEOUT);
 				MessageBox.Show(strMsg, 
-								m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME),
+								m_stringTable.GetString((GXW3StringID)Mileria.GXW3.Resource.Common.StringID.IDS_COMMON_APPNAME),
 								MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
 			return false;

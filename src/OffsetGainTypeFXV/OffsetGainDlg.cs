@@ -167,7 +167,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 // 通信エラー
                 m_commErr = true;
                 string errMsg = m_stringTable.GetString(GXW3StringID.IDS_OFFSETGAIN_COMMERR);
-                MessageBox.Show(errMsg, m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(errMsg, m_stringTable.GetString((GXW3StringID)Mileria.GXW3.Resource.Common.StringID.IDS_COMMON_APPNAME), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
             {
@@ -269,7 +269,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 infoMsg = m_stringTable.GetString(GXW3StringID.IDS_OFFSETGAIN_UNIT_QUIT);
                 // Button3 (Cancel) is the default, so pressing Enter keeps the dialog open without
                 // saving.
-                DialogResult result1 = MessageBox.Show(infoMsg, m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button3);
+                DialogResult result1 = MessageBox.Show(infoMsg, m_stringTable.GetString((GXW3StringID)Mileria.GXW3.Resource.Common.StringID.IDS_COMMON_APPNAME), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button3);
 
                 // Each answer that keeps the form open restarts the watch with the given interval.
                 StopErrorWatch();
@@ -288,13 +288,13 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                                 // エラーコード取得成功
                                 ChangeErrorControls(errCode, true);
                                 infoMsg = m_stringTable.GetString(GXW3StringID.IDS_OFFSETGAIN_SAVE_TUNING);
-                                MessageBox.Show(infoMsg, m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                MessageBox.Show(infoMsg, m_stringTable.GetString((GXW3StringID)Mileria.GXW3.Resource.Common.StringID.IDS_COMMON_APPNAME), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             }
                             else
                             {
                                 // デバイスアクセス失敗
                                 infoMsg = m_stringTable.GetString(GXW3StringID.IDS_OFFSETGAIN_SAVE_FAILED);
-                                MessageBox.Show(infoMsg, m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                MessageBox.Show(infoMsg, m_stringTable.GetString((GXW3StringID)Mileria.GXW3.Resource.Common.StringID.IDS_COMMON_APPNAME), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             }
                             e.Cancel = true;
                         }
@@ -302,7 +302,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                         {
                             // デバイス通信エラー
                             infoMsg = m_stringTable.GetString(GXW3StringID.IDS_OFFSETGAIN_SAVE_FAILED);
-                            MessageBox.Show(infoMsg, m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            MessageBox.Show(infoMsg, m_stringTable.GetString((GXW3StringID)Mileria.GXW3.Resource.Common.StringID.IDS_COMMON_APPNAME), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             e.Cancel = true;
                         }
                         break;
@@ -324,7 +324,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                         {
                             resetFlg = false;
                         }
-                        result = offsetGainCabHandler.SetChangeAllow(type, (ushort)OffsetGainCabHandler.OFFSETGAIN_CHANGE.OFFSETGAIN_UNSET, resetFlg, 0xFF);
+                        result = offsetGainCabHandler.SetChangeAllow(type, (ushort)OffsetGainCabHandler.OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_OFF, resetFlg, 0xFF);
                         // Any nonzero result keeps the form open and resumes watching.
                         if (0 != (uint)result)
                         {
@@ -339,7 +339,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             {
                 // 値の設定を行ってください
                 infoMsg = m_stringTable.GetString(GXW3StringID.IDS_OFFSETGAIN_UNIT_PUTTING_VALUE);
-                MessageBox.Show(infoMsg, m_stringTable.GetString((GXW3StringID)StringID.IDS_COMMON_APPNAME), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(infoMsg, m_stringTable.GetString((GXW3StringID)Mileria.GXW3.Resource.Common.StringID.IDS_COMMON_APPNAME), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
 
             // e.Cancel may already be true on entry, in which case the unit is left as is and

@@ -1,0 +1,39 @@
+using System.Windows.Forms;
+using Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.OffsetGainTypeFXV;
+using Xunit;
+using static UnitToolGroup.Tests.TestPlc;
+
+namespace UnitToolGroup.Tests
+{
+    /// <summary>
+    /// Jobs 1-3 of shared/JOBS.md on the 4AD at adapter 0, and the rules under them.
+    /// </summary>
+    public class AdJobTests
+    {
+        [Fact]
+        public void OpenAd_ShowsUnitAndWritesAdjustmentDefaultsForItsChannels()
+        {
+            using (TestPlc plc = new TestPlc("SD6303=1"))
+            using (OffsetGainADDlg dlg = new OffsetGainADDlg())
+            {
+                Assert.True(dlg.Initialize(0u));
+                Assert.Equal(SUCCESS, Field<OffsetGainCabHandler>(dlg, "m_handler").ShiftMode(AD));
+                Call(dlg, "OffsetGainADDlg_Load", null, System.EventArgs.Empty);
+
+                Assert.Equal("4AD", Field<TextBox>(dlg, "m_unitNameTextBox").Text);
+                Assert.True(Field<CheckBox>(dlg, "m_offsetCh4CheckBox").Enabled);
+                Assert.False(Field<CheckBox>(dlg, "m_offsetCh5CheckBox").Enabled);
+                for (int ch = 0; ch < 4; ch++)
+                {
+                    int n = ch * 40;
+                    Assert.Equal(1u, plc["SM" + (6301 + n)]);
+                    Assert.Equal(2u, plc["SD" + (6303 + n)]);
+                    Assert.Equal(200u, plc["SD" + (6304 + n)]);
+                    Assert.Equal(1u, plc["SM" + (6304 + n)]);
+                }
+                // The all-channel mask of SetChangeAllow stops at the unit's channel count.
+                Assert.Equal(0u, plc["SM6461"]);
+            }
+        }
+    }
+}
