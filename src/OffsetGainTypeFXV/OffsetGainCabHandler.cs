@@ -897,9 +897,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                     ret = Read(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, value, ref saveValue);
                     if( ret == false )
                     {
-                        // result still holds SUCCESS from the wait above, so a failed read or
-                        // write returns SUCCESS.
-                        return result;
+                        return OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
                     }
 
                     if( offsetCh != 0 )
@@ -913,7 +911,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                     ret = Write( OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, value, saveValue );
                     if( ret == false )
                     {
-                        return result;
+                        return OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
                     }
                 }
             }

@@ -10,6 +10,13 @@ namespace UnitToolGroup.Tests
     /// </summary>
     public class AdJobTests
     {
+        /// <summary>The live analog input of the four channels, with conversion completed</summary>
+        private static readonly string[] INPUTS =
+        {
+            "SM6300=1", "SM6340=1", "SM6380=1", "SM6420=1",
+            "SD6302=120", "SD6342=250", "SD6382=4000", "SD6422=16000",
+        };
+
         [Fact]
         public void OpenAd_ShowsUnitAndWritesAdjustmentDefaultsForItsChannels()
         {
@@ -33,6 +40,19 @@ namespace UnitToolGroup.Tests
                 }
                 // The all-channel mask of SetChangeAllow stops at the unit's channel count.
                 Assert.Equal(0u, plc["SM6461"]);
+            }
+        }
+
+        [Fact]
+        public void AdOffset_FailsWhenTheInputCannotBeRead()
+        {
+            using (TestPlc plc = new TestPlc(INPUTS))
+            {
+                ControllerDouble controller = new ControllerDouble { FailingRead = "SD6302" };
+                OffsetGainCabHandler handler = Open(AD, controller);
+
+                Assert.Equal(FAILURE, handler.SetOffset(0x1));
+                Assert.Equal(0u, plc["SD6332"]);
             }
         }
     }

@@ -105,4 +105,62 @@ namespace UnitToolGroup.Tests
             throw new MissingMethodException(name);
         }
     }
+
+    /// <summary>
+    /// Test double of the host's controller: passes every call on to the stand-in, records the
+    /// devices written, in order, and fails the read of one device.
+    /// </summary>
+    internal sealed class ControllerDouble : IUnitToolCommonOperationControllerFXV
+    {
+        private readonly UnitToolCommonOperationControllerFXVProxy m_plc = new UnitToolCommonOperationControllerFXVProxy();
+
+        /// <summary>Device whose read fails</summary>
+        public string FailingRead;
+        /// <summary>Devices written, in order</summary>
+        public readonly List<string> Written = new List<string>();
+
+        public bool Initialize() { return m_plc.Initialize(); }
+        public bool SetInitialParameter(ref int returnCode) { return m_plc.SetInitialParameter(ref returnCode); }
+        public void SetTitle(string title) { m_plc.SetTitle(title); }
+        public void SetCodeFilterAry(ST_GD2COMUIINTELLITOOL_UNITCODETYPE[] filterAry, bool useFilter) { m_plc.SetCodeFilterAry(filterAry, useFilter); }
+        public int DoModal() { return m_plc.DoModal(); }
+        public string GetUnitName() { return m_plc.GetUnitName(); }
+        public int GetChCnt() { return m_plc.GetChCnt(); }
+        public int GetAdpNo() { return m_plc.GetAdpNo(); }
+        public uint GetProperCode() { return m_plc.GetProperCode(); }
+        public bool GetSystemInformationData(ushort id, int index, ref int size, ref byte[] data, ref int errorCode) { return m_plc.GetSystemInformationData(id, index, ref size, ref data, ref errorCode); }
+        public bool GetStatus(ref int isConnected) { return m_plc.GetStatus(ref isConnected); }
+        public bool DeviceReadOpen(ref int error) { return m_plc.DeviceReadOpen(ref error); }
+        public bool DeviceReadClose(ref int error) { return m_plc.DeviceReadClose(ref error); }
+        public void ShowNaviErrorMessage() { m_plc.ShowNaviErrorMessage(); }
+
+        public bool DeviceReadRun(ulong bitCount, ulong wordCount, ulong dwordCount, ulong bufferCount,
+            string bitDevices, string wordDevices, string dwordDevices, string bufferDevices,
+            ref ushort[] bitValues, ref ushort[] wordValues, ref ulong[] bitOffsets, ref ulong[] wordOffsets,
+            int option, ref int error)
+        {
+            if (bitDevices == FailingRead || wordDevices == FailingRead)
+            {
+                return false;
+            }
+            return m_plc.DeviceReadRun(bitCount, wordCount, dwordCount, bufferCount, bitDevices, wordDevices, dwordDevices, bufferDevices,
+                ref bitValues, ref wordValues, ref bitOffsets, ref wordOffsets, option, ref error);
+        }
+
+        public bool DeviceWriteRun(ulong bitCount, ulong wordCount, ulong dwordCount, ulong bufferCount,
+            string bitDevices, string wordDevices, string dwordDevices, string bufferDevices,
+            ushort[] bitValues, ushort[] wordValues, ulong[] bitOffsets, ulong[] wordOffsets, ref int error)
+        {
+            if (bitCount > 0)
+            {
+                Written.AddRange(bitDevices.Split('\0'));
+            }
+            if (wordCount > 0)
+            {
+                Written.AddRange(wordDevices.Split('\0'));
+            }
+            return m_plc.DeviceWriteRun(bitCount, wordCount, dwordCount, bufferCount, bitDevices, wordDevices, dwordDevices, bufferDevices,
+                bitValues, wordValues, bitOffsets, wordOffsets, ref error);
+        }
+    }
 }
