@@ -44,6 +44,37 @@ namespace UnitToolGroup.Tests
         }
 
         [Fact]
+        public void AdOffset_CopiesInputOfTickedChannelsIntoOffsetValue()
+        {
+            using (TestPlc plc = new TestPlc(INPUTS))
+            {
+                OffsetGainCabHandler handler = Open(AD);
+                Assert.Equal(SUCCESS, handler.SetChangeAllow(AD, 0, false, 0x5));
+                Assert.Equal(SUCCESS, handler.SetOffset(0x5));
+
+                Assert.Equal(120u, plc["SD6332"]);
+                Assert.Equal(4000u, plc["SD6412"]);
+                Assert.Equal(0u, plc["SD6372"]);
+                Assert.Equal(0u, plc["SD6333"]);
+            }
+        }
+
+        [Fact]
+        public void AdGain_CopiesInputOfTickedChannelsIntoGainValue()
+        {
+            using (TestPlc plc = new TestPlc(INPUTS))
+            {
+                OffsetGainCabHandler handler = Open(AD);
+                Assert.Equal(SUCCESS, handler.SetChangeAllow(AD, 0, false, 0x8));
+                Assert.Equal(SUCCESS, handler.SetGain(0x8));
+
+                Assert.Equal(16000u, plc["SD6453"]);
+                Assert.Equal(0u, plc["SD6452"]);
+                Assert.Equal(0u, plc["SD6333"]);
+            }
+        }
+
+        [Fact]
         public void AdOffset_FailsWhenTheInputCannotBeRead()
         {
             using (TestPlc plc = new TestPlc(INPUTS))
@@ -53,6 +84,18 @@ namespace UnitToolGroup.Tests
 
                 Assert.Equal(FAILURE, handler.SetOffset(0x1));
                 Assert.Equal(0u, plc["SD6332"]);
+            }
+        }
+
+        [Fact]
+        public void AdOffset_TimesOutWhenConversionNeverCompletesAndAsksForTheChangeAgain()
+        {
+            using (TestPlc plc = new TestPlc("SM6301=0"))
+            {
+                OffsetGainCabHandler handler = Open(AD);
+
+                Assert.Equal(TIMEOUT, handler.SetOffset(0x1));
+                Assert.Equal(1u, plc["SM6301"]);
             }
         }
     }
