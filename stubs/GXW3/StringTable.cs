@@ -1,6 +1,5 @@
 // Stand-in for the host's string table, not the host's own code: the string IDs that the
 // plug-in names, and their texts, read from strings.txt beside this file.
-using System;
 using System.Collections.Generic;
 using System.IO;
 

@@ -247,15 +247,16 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.U
             {
                 return Fail("write: the PLC file is missing", ref error);
             }
+            List<Adapter> adapters = GetAdapters(lines);
             string[] bits = SplitDevices(bitDevices, bitCount);
             for (int i = 0; i < bits.Length; i++)
             {
-                WriteDevice(lines, bits[i], bitValues[i]);
+                WriteDevice(lines, adapters, bits[i], bitValues[i]);
             }
             string[] words = SplitDevices(wordDevices, wordCount);
             for (int i = 0; i < words.Length; i++)
             {
-                WriteDevice(lines, words[i], wordValues[i]);
+                WriteDevice(lines, adapters, words[i], wordValues[i]);
             }
             File.WriteAllLines(PlcFile, lines.ToArray());
             return true;
@@ -364,11 +365,10 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.U
         }
 
         /// <summary>Sets a device and plays the units' reaction to it.</summary>
-        private static void WriteDevice(List<string> lines, string device, uint value)
+        private static void WriteDevice(List<string> lines, List<Adapter> adapters, string device, uint value)
         {
             string key = device.Trim().ToUpperInvariant();
             SetDevice(lines, key, value);
-            List<Adapter> adapters = GetAdapters(lines);
             if (key == "SM50" && value == 1)
             {
                 // Error clear: every flag and code of every channel, then the request itself.
@@ -385,11 +385,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.U
             }
             foreach (Adapter adapter in adapters)
             {
+                uint allowCode = adapter.Code == CODE_4AD ? WRITE_ALLOW_CODE_4AD : adapter.Code == CODE_4DA ? WRITE_ALLOW_CODE_4DA : 0;
                 for (int ch = 0; ch < adapter.Channels; ch++)
                 {
                     int offset = adapter.No * 360 + ch * 40;
                     string allowCodeDevice = "SD" + (6334 + offset);
-                    uint allowCode = adapter.Code == CODE_4AD ? WRITE_ALLOW_CODE_4AD : adapter.Code == CODE_4DA ? WRITE_ALLOW_CODE_4DA : 0;
                     // Write request with the unit's write-allow code: the unit takes the values and
                     // resets the code.
                     if (key == "SM" + (6333 + offset) && value == 1 && allowCode != 0 && GetDevice(lines, allowCodeDevice) == allowCode)
