@@ -1289,7 +1289,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 			this.m_userRangeComboBox.Name = "m_userRangeComboBox";
 			this.m_userRangeComboBox.Size = new System.Drawing.Size(200, 20);
 			this.m_userRangeComboBox.TabIndex = 5;
-			this.m_userRangeComboBox.TextChanged += new System.EventHandler(this.OnChangeRengeComboBox);
+			this.m_userRangeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnChangeRengeComboBox);
 			// 
 			// m_chComboBox
 			// 
@@ -1307,7 +1307,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 			this.m_chComboBox.Name = "m_chComboBox";
 			this.m_chComboBox.Size = new System.Drawing.Size(79, 20);
 			this.m_chComboBox.TabIndex = 3;
-			this.m_chComboBox.TextChanged += new System.EventHandler(this.OnChangeChannelComboBox);
+			this.m_chComboBox.SelectedIndexChanged += new System.EventHandler(this.OnChangeChannelComboBox);
 			// 
 			// m_adjustLabel
 			// 

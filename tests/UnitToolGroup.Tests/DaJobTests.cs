@@ -63,22 +63,38 @@ namespace UnitToolGroup.Tests
         }
 
         [Fact]
-        public void DaRangeAndChannelChange_SendTheStoredValueAgain()
+        public void DaChannelAndRangePicked_SendTheStoredValueOfThePickedChannelAgain()
         {
             using (TestPlc plc = new TestPlc())
+            using (OffsetGainDADlg dlg = new OffsetGainDADlg())
             {
-                OffsetGainCabHandler handler = Open(DA);
+                Assert.True(dlg.Initialize(1u));
+                Assert.Equal(SUCCESS, Field<OffsetGainCabHandler>(dlg, "m_handler").ShiftMode(DA));
+                // One InternalValue a channel, as the dialog's Initialize() makes them; CH3 holds
+                // its own offsets for ranges 0 and 2.
+                Type internalValue = typeof(OffsetGainDADlg).GetNestedType("InternalValue", BindingFlags.NonPublic);
+                Array values = Array.CreateInstance(internalValue, 4);
+                for (int ch = 0; ch < 4; ch++)
+                {
+                    values.SetValue(Activator.CreateInstance(internalValue), ch);
+                }
+                internalValue.GetMethod("Set").Invoke(values.GetValue(2), new object[] { 0, 0, 700u });
+                internalValue.GetMethod("Set").Invoke(values.GetValue(2), new object[] { 2, 0, 1234u });
+                typeof(OffsetGainDADlg).GetField("m_internalOffsetGain", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(dlg, values);
+                Call(dlg, "OffsetGainDADlg_Load", null, EventArgs.Empty);
 
-                Assert.Equal(SUCCESS, handler.ChangeRangeSetting(1, 2, 16000, true));
-                Assert.Equal(16000u, plc["SD6700"]);
-                Assert.Equal(2u, plc["SD6705"]);
-                Assert.Equal(16000u, plc["SD6732"]);
-                Assert.Equal(0u, plc["SM6700"]);
-                Assert.Equal(0u, plc["SM6701"]);
+                Field<ComboBox>(dlg, "m_chComboBox").SelectedIndex = 2;
+                // ChangeChannel switched CH1's change and output requests on again.
+                Assert.Equal(1u, plc["SM6660"]);
+                Assert.Equal(1u, plc["SM6661"]);
+                Assert.Equal(700u, plc["SD6740"]);
+                Assert.Equal(700u, plc["SD6772"]);
 
-                Assert.Equal(SUCCESS, handler.ChangeChannel(1));
-                Assert.Equal(1u, plc["SM6700"]);
-                Assert.Equal(1u, plc["SM6701"]);
+                Field<ComboBox>(dlg, "m_userRangeComboBox").SelectedIndex = 2;
+                Assert.Equal(2u, plc["SD6745"]);
+                Assert.Equal(1234u, plc["SD6740"]);
+                Assert.Equal(1234u, plc["SD6772"]);
+                Assert.Equal(0u, plc["SM6740"]);
             }
         }
     }
