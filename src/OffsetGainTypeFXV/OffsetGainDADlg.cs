@@ -532,8 +532,8 @@ public class OffsetGainDADlg : OffsetGainDlg
 		}
 
 		// m_channel still holds the previously selected channel here; it is updated only after the
-		// call succeeds.
-		OffsetGainCabHandler.OFFSETGAIN_RESULT result = m_handler.ChangeChannel(m_channel);
+		// call succeeds, so the module is switched to the channel now picked in the combo box.
+		OffsetGainCabHandler.OFFSETGAIN_RESULT result = m_handler.ChangeChannel(m_chComboBox.SelectedIndex);
 		if(OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_SUCCESS != result)
 		{
 			m_commErr = true;

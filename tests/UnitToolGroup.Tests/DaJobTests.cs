@@ -84,9 +84,9 @@ namespace UnitToolGroup.Tests
                 Call(dlg, "OffsetGainDADlg_Load", null, EventArgs.Empty);
 
                 Field<ComboBox>(dlg, "m_chComboBox").SelectedIndex = 2;
-                // ChangeChannel switched CH1's change and output requests on again.
-                Assert.Equal(1u, plc["SM6660"]);
-                Assert.Equal(1u, plc["SM6661"]);
+                // ChangeChannel switched the module to CH3, not back to CH1, whose requests stay off.
+                Assert.Equal(0u, plc["SM6660"]);
+                Assert.Equal(0u, plc["SM6661"]);
                 Assert.Equal(700u, plc["SD6740"]);
                 Assert.Equal(700u, plc["SD6772"]);
 
