@@ -123,12 +123,12 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             // on either failure before false is returned.
             if ( !base.Initialize(0))
             {
-                m_handler.DisposeDzClient();
+                m_handler.DisposeCabClient();
                 return false;
             }
             if (!shiftMode())
             {
-                m_handler.DisposeDzClient();
+                m_handler.DisposeCabClient();
                 return false;
             }
 

@@ -52,7 +52,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 		private bool m_open;
 		private bool m_lock;
 		private bool m_disposed;
-		private IUnitToolCommonOperationControllerFXV m_dzClient;
+		private IUnitToolCommonOperationControllerFXV m_cabClient;
 		private ushort m_ADPNo;
 		private ushort m_ChannelNum;
 		private object m_lockErrorMessage = new object();
@@ -96,13 +96,13 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 		/// </summary>
 		public void ShowNaviErrorMessage()
 		{
-			if ( m_dzClient != null )
+			if ( m_cabClient != null )
 			{
 				if ( !m_lock )
 				{
 					lock ( m_lockErrorMessage )
 					{
-						m_dzClient.ShowNaviErrorMessage();
+						m_cabClient.ShowNaviErrorMessage();
 						m_lock = false;
 					}
 				}
@@ -111,26 +111,26 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
         /// <summary>
         /// Creates and initializes the client only once. Every failure shows the same message, but
-        /// the failed instance is still kept in m_dzClient.
+        /// the failed instance is still kept in m_cabClient.
         /// </summary>
         private void GetCabClient()
         {
-            if ( m_dzClient == null )
+            if ( m_cabClient == null )
             {
-                m_dzClient = new UnitToolCommonOperationControllerFXVProxy();
-                if ( m_dzClient == null )
+                m_cabClient = new UnitToolCommonOperationControllerFXVProxy();
+                if ( m_cabClient == null )
                 {
                     ShowErrorMessage(GXW3StringID.IDS_NULL_CAB_CLIENT);
                     return;
                 }
-                if ( !m_dzClient.Initialize() )
+                if ( !m_cabClient.Initialize() )
                 {
                     ShowErrorMessage(GXW3StringID.IDS_NULL_CAB_CLIENT);
                     return;
                 }
                 Int32 returnCode = 0;
 
-                if ( m_dzClient.SetInitialParameter( ref returnCode ) )
+                if ( m_cabClient.SetInitialParameter( ref returnCode ) )
                 {
                     if ( returnCode != 0 )
                     {
@@ -152,7 +152,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         {
             string deviceAddr = "";
 
-            if ( m_dzClient != null )
+            if ( m_cabClient != null )
             {
                 switch(devType)
                 {
@@ -188,13 +188,13 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             ulong[] wordoffset = new ulong[2];
             Int32 error = 0;
 
-            if( m_dzClient != null )
+            if( m_cabClient != null )
             {
                 count[(int)datatype] = 1;
                 device[(int)datatype] = addr;
 
                 // A false return from DeviceReadRun leaves value unchanged.
-                result = m_dzClient.DeviceReadRun(
+                result = m_cabClient.DeviceReadRun(
                     count[(int)OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT],
                     count[(int)OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD],
                     0,
@@ -249,7 +249,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             ulong[] wordoffset = new ulong[1];
             Int32 error = 0;
 
-            if( m_dzClient != null )
+            if( m_cabClient != null )
             {
                 count[(int)OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT] = (ulong)bitDeviceList.Count;
                 count[(int)OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD] = (ulong)wordDeviceList.Count;
@@ -257,7 +257,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 device[(int)OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT] = BuildDeviceString( bitDeviceList );
                 device[(int)OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD] = BuildDeviceString( wordDeviceList );
 
-                result = m_dzClient.DeviceReadRun(
+                result = m_cabClient.DeviceReadRun(
                     count[(int)OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT],
                     count[(int)OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD],
                     0,
@@ -299,7 +299,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             ulong[] wordoffset = new ulong[1];
             Int32 error = 0;
 
-            if( m_dzClient != null )
+            if( m_cabClient != null )
             {
                 count[(int)datatype] = 1;
                 device[(int)datatype] = addr;
@@ -318,7 +318,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                         break;
                 }
 
-                result = m_dzClient.DeviceWriteRun(
+                result = m_cabClient.DeviceWriteRun(
                     count[(int)OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT],
                     count[(int)OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD],
                     0,
@@ -353,7 +353,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             ulong[] wordoffset = new ulong[1];
             Int32 error = 0;
 
-            if( m_dzClient != null )
+            if( m_cabClient != null )
             {
                 count[(int)OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT]  = (ulong)bitDeviceList.Count;
                 count[(int)OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD] = (ulong)wordDeviceList.Count;
@@ -361,7 +361,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 device[(int)OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT]  = BuildDeviceString( bitDeviceList );
                 device[(int)OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD] = BuildDeviceString( wordDeviceList );
 
-                result = m_dzClient.DeviceWriteRun(
+                result = m_cabClient.DeviceWriteRun(
                     count[(int)OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT],
                     count[(int)OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD],
                     0,
@@ -491,7 +491,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             bool retOK = false;
             int isConnected = 0;
 
-            retOK = m_dzClient.GetStatus( ref isConnected );
+            retOK = m_cabClient.GetStatus( ref isConnected );
             if ( ( retOK == false ) || ( DLG_OK != isConnected ) )
             {
                 MessageBox.Show( message,
@@ -798,10 +798,10 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             bool result = false;
 
             GetCabClient();
-            if ( m_dzClient != null )
+            if ( m_cabClient != null )
             {
                 Int32 error = 0;
-                result = m_dzClient.DeviceReadOpen( ref error );
+                result = m_cabClient.DeviceReadOpen( ref error );
                 if( result == true )
                 {
                     m_open = true;
@@ -824,12 +824,12 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             bool result = false;
 
             GetCabClient();
-            if ( m_dzClient != null )
+            if ( m_cabClient != null )
             {
                 if( m_open == true )
                 {
                     Int32 error = 0;
-                    result = m_dzClient.DeviceReadClose( ref error );
+                    result = m_cabClient.DeviceReadClose( ref error );
                     if( result == false )
                     {
                         ShowNaviErrorMessage();
@@ -974,9 +974,9 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
             GetCabClient();
 
-            if ( m_dzClient != null )
+            if ( m_cabClient != null )
             {
-                str = m_dzClient.GetUnitName();
+                str = m_cabClient.GetUnitName();
             }
 
             return str;
@@ -990,7 +990,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         {
             // ユニット選択ウインドウ起動
             GetCabClient();
-            if (m_dzClient == null)
+            if (m_cabClient == null)
             {
                 return false;
             }
@@ -998,7 +998,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             StringTable stBase = StringTable.CreateStringTable<OffsetGainCabHandler>(this);
             String str = stBase.GetString(GXW3StringID.IDS_SELECT_UNIT);
 
-            m_dzClient.SetTitle(str);
+            m_cabClient.SetTitle(str);
 
             ST_GD2COMUIINTELLITOOL_UNITCODETYPE[] filterAry = new ST_GD2COMUIINTELLITOOL_UNITCODETYPE[1];
             if( groupType == (uint)OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_AD)
@@ -1012,17 +1012,17 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 filterAry[0].wCorrProperCode = 0;
             }
 
-            m_dzClient.SetCodeFilterAry(filterAry, true);
+            m_cabClient.SetCodeFilterAry(filterAry, true);
 
-            if (DLG_OK != m_dzClient.DoModal())
+            if (DLG_OK != m_cabClient.DoModal())
             {
                 return false;
             }
 
             // GetChCnt must not exceed INTELLIOFFSETGAIN_MAX_CH, because the save arrays are sized
             // to that limit.
-            m_ChannelNum = (ushort)m_dzClient.GetChCnt();
-            m_ADPNo = (ushort)m_dzClient.GetAdpNo();
+            m_ChannelNum = (ushort)m_cabClient.GetChCnt();
+            m_ADPNo = (ushort)m_cabClient.GetAdpNo();
 
             channelNum = m_ChannelNum;
             return true;
@@ -1575,22 +1575,22 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
 		~OffsetGainCabHandler()
 		{
-			DisposeDzClient();
+			DisposeCabClient();
 		}
 
 		/// <summary>
 		/// Guarded by m_disposed, so both the finalizer and callers can invoke this repeatedly.
 		/// </summary>
-		public void DisposeDzClient()
+		public void DisposeCabClient()
 		{
 			if(!m_disposed)
 			{
-				UnitToolCommonOperationControllerFXVProxy dzClient = m_dzClient as UnitToolCommonOperationControllerFXVProxy;
-				if (dzClient != null)
+				UnitToolCommonOperationControllerFXVProxy cabClient = m_cabClient as UnitToolCommonOperationControllerFXVProxy;
+				if (cabClient != null)
 				{
-					dzClient.Dispose();
+					cabClient.Dispose();
 				}
-				m_dzClient = null;
+				m_cabClient = null;
 				m_disposed = true;
 			}
 		}
@@ -1607,7 +1607,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 			byte[] sysInfoData = null;
 			int maxSize = -1;
 			GetCabClient();
-			if (m_dzClient == null)
+			if (m_cabClient == null)
 			{
 				return false;
 			}
@@ -1615,13 +1615,13 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 			int errorCode = 0;
 			// The first call passes no buffer and only fetches maxSize. The second call fills a
 			// buffer of exactly that size.
-			if (!m_dzClient.GetSystemInformationData(SYSTEM_INFORMATION_MOUNTED_UNIT_STATUS, 0, ref maxSize, ref sysInfoData, ref errorCode))
+			if (!m_cabClient.GetSystemInformationData(SYSTEM_INFORMATION_MOUNTED_UNIT_STATUS, 0, ref maxSize, ref sysInfoData, ref errorCode))
 			{
 				ShowNaviErrorMessage();
 				return false;
 			}
 			sysInfoData = new byte[maxSize];
-			if (!m_dzClient.GetSystemInformationData(SYSTEM_INFORMATION_MOUNTED_UNIT_STATUS, 0, ref maxSize, ref sysInfoData, ref errorCode))
+			if (!m_cabClient.GetSystemInformationData(SYSTEM_INFORMATION_MOUNTED_UNIT_STATUS, 0, ref maxSize, ref sysInfoData, ref errorCode))
 			{
 				ShowNaviErrorMessage();
 				return false;
@@ -1648,10 +1648,10 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 					// example, slot 114 maps to adapter 1, which is compared with the adapter
 					// picked in the dialog.
 					adpch = BitConverter.ToUInt16(sysInfoData, (int)(i)) - ANALOG_ADP_START_SLOT_NO;
-					if (adpch == m_dzClient.GetAdpNo())
+					if (adpch == m_cabClient.GetAdpNo())
 					{
 						//対象となるADPが見つかったので処理終了
-						if (tmpPcode == m_dzClient.GetProperCode())
+						if (tmpPcode == m_cabClient.GetProperCode())
 						{
 							return true;
 						}

@@ -241,14 +241,14 @@ public class OffsetGainDADlg : OffsetGainDlg
 		// open when the dialog is not shown.
 		if(!base.Initialize(1u))
 		{
-			m_handler.DisposeDzClient();
+			m_handler.DisposeCabClient();
 			return false;
 		}
 
 		// The user must confirm first. The default button is No, so pressing Enter cancels.
 		if(!shiftMode())
 		{
-			m_handler.DisposeDzClient();
+			m_handler.DisposeCabClient();
 			return false;
 		}
 

@@ -357,7 +357,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 }
                 // Watching stops for good here because the form is closing.
                 StopErrorWatch();
-                m_handler.DisposeDzClient();
+                m_handler.DisposeCabClient();
             }
             else
             {

@@ -69,7 +69,7 @@ namespace UnitToolGroup.Tests
             OffsetGainCabHandler handler = new OffsetGainCabHandler();
             if (controller != null)
             {
-                typeof(OffsetGainCabHandler).GetField("m_dzClient", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(handler, controller);
+                typeof(OffsetGainCabHandler).GetField("m_cabClient", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(handler, controller);
             }
             ushort channels = 0;
             Assert.True(handler.ShowUnitSelectDlg((uint)group, ref channels));
