@@ -25,8 +25,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         private const int DLG_OK = 1;
 
         // 書込み許可コードの書込み時に使用する定数
-        private const int OFFSETGAIN_WRITE_ARROW_CODE_AD = 57871;
-        private const int OFFSETGAIN_WRITE_ARROW_CODE_DA = 57872;
+        private const int OFFSETGAIN_WRITE_ALLOW_CODE_AD = 57871;
+        private const int OFFSETGAIN_WRITE_ALLOW_CODE_DA = 57872;
 
         // アラームクリア用定数
         private const int SER_ERROR_CLEAR = 50;
@@ -516,7 +516,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                     }
                     else
                     {
-                        result = InitilizeForAD();
+                        result = InitializeForAD();
                         if( OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_SUCCESS != result )
                         {
                             FinalizeForAD();
@@ -536,7 +536,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                     }
                     else
                     {
-                        result = InitilizeForDA();
+                        result = InitializeForDA();
                         if( OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_SUCCESS != result )
                         {
                             FinalizeForDA();
@@ -701,33 +701,33 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         }
 
         /// <summary>
-        /// Commits the adjusted values for each channel whose bit is set in modifyStaus. For each
+        /// Commits the adjusted values for each channel whose bit is set in modifyStatus. For each
         /// channel it writes the allow code, sets the write request, and polls until the unit
         /// clears the code. Channels are handled in ascending order, and the first failure stops
         /// the rest.
         /// </summary>
-        public OFFSETGAIN_RESULT RegisterOffsetGain( UInt16 modifyStaus, OFFSETGAIN_GROUP_TYPE offsetGainType, ref uint errCode )  // オフセット・ゲイン値をレジスタに書き込む
+        public OFFSETGAIN_RESULT RegisterOffsetGain( UInt16 modifyStatus, OFFSETGAIN_GROUP_TYPE offsetGainType, ref uint errCode )  // オフセット・ゲイン値をレジスタに書き込む
         {
             OFFSETGAIN_RESULT result = OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
 
             bool ret = false;
             bool output = false;
             string addr = "";
-            Int32 offsetRelAddr;
             Int32 writeAllowCodeRelAddr;
+            Int32 writeRequestRelAddr;
             UInt32 writeAllowCode;
             if( offsetGainType == OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_AD )
             {
-                offsetRelAddr = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SDDevice, (int)SDDEVICE_ITEM_AD.OffsetGainWriteAllowCode);
-                writeAllowCodeRelAddr = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SMDevice, (int)SMDEVICE_ITEM_AD.OffsetGainWrite);
-                writeAllowCode = OFFSETGAIN_WRITE_ARROW_CODE_AD;
+                writeAllowCodeRelAddr = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SDDevice, (int)SDDEVICE_ITEM_AD.OffsetGainWriteAllowCode);
+                writeRequestRelAddr = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SMDevice, (int)SMDEVICE_ITEM_AD.OffsetGainWrite);
+                writeAllowCode = OFFSETGAIN_WRITE_ALLOW_CODE_AD;
                 output = false;
             }
             else
             {
-                offsetRelAddr = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDEVICE_ITEM_DA.OffsetGainWriteAllowCode);
-                writeAllowCodeRelAddr = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SMDevice, (int)SMDEVICE_ITEM_DA.OffsetGainWrite);
-                writeAllowCode = OFFSETGAIN_WRITE_ARROW_CODE_DA;
+                writeAllowCodeRelAddr = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDEVICE_ITEM_DA.OffsetGainWriteAllowCode);
+                writeRequestRelAddr = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SMDevice, (int)SMDEVICE_ITEM_DA.OffsetGainWrite);
+                writeAllowCode = OFFSETGAIN_WRITE_ALLOW_CODE_DA;
                 // For DA, the output-enable bits are turned on alongside the change request.
                 output = true;
             }
@@ -736,24 +736,24 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             {
                 for(Int32 channelID = 0; channelID < m_ChannelNum; channelID++ )
                 {
-                    // For example, a modifyStaus of 0x05 selects channels 0 and 2.
-                    if( ((int)modifyStaus & (1 << channelID)) != 0)
+                    // For example, a modifyStatus of 0x05 selects channels 0 and 2.
+                    if( ((int)modifyStatus & (1 << channelID)) != 0)
                     {
-                        addr = GetDeviceAddr( OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, ( offsetRelAddr + channelID * CHANNEL_INTERVAL ) );
+                        addr = GetDeviceAddr( OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, ( writeAllowCodeRelAddr + channelID * CHANNEL_INTERVAL ) );
                         ret = Write( OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, writeAllowCode );
                         if (ret == false)
                         {
                             return OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
                         }
 
-                        addr = GetDeviceAddr( OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, ( writeAllowCodeRelAddr + channelID * CHANNEL_INTERVAL) );
+                        addr = GetDeviceAddr( OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, ( writeRequestRelAddr + channelID * CHANNEL_INTERVAL) );
                         ret = Write( OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT, addr, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON );
                         if( ret == false )
                         {
                             return OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
                         }
 
-                        addr = GetDeviceAddr( OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, ( offsetRelAddr + channelID * CHANNEL_INTERVAL ) );
+                        addr = GetDeviceAddr( OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, ( writeAllowCodeRelAddr + channelID * CHANNEL_INTERVAL ) );
                         // Success means the unit has reset the allow-code word to 0. The poll also
                         // ends early if the channel's error flag raises a code, which is returned
                         // in errCode.
@@ -763,14 +763,14 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                             // On failure or timeout, the allow code and the write request are
                             // cleared so the channel is not left armed. The polling result is
                             // still returned.
-                            addr = GetDeviceAddr( OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, ( offsetRelAddr + channelID * CHANNEL_INTERVAL ) );
+                            addr = GetDeviceAddr( OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, ( writeAllowCodeRelAddr + channelID * CHANNEL_INTERVAL ) );
                             ret = Write( OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_WORD, addr, 0 );
                             if( ret == false )
                             {
                                 return OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
                             }
 
-                            addr = GetDeviceAddr( OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, ( writeAllowCodeRelAddr + channelID * CHANNEL_INTERVAL ) );
+                            addr = GetDeviceAddr( OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, ( writeRequestRelAddr + channelID * CHANNEL_INTERVAL ) );
                             ret = Write( OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT, addr, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_OFF );
                             if( ret == false )
                             {
@@ -779,7 +779,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                             return result;
                         }
 
-                        addr = GetDeviceAddr( OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, ( writeAllowCodeRelAddr + channelID * CHANNEL_INTERVAL ) );
+                        addr = GetDeviceAddr( OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, ( writeRequestRelAddr + channelID * CHANNEL_INTERVAL ) );
                         ret = Write( OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT, addr, (uint)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_OFF );
                         if( ret == false )
                         {
@@ -1241,11 +1241,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         }
 
         /// <summary>
-        /// Writes the fixed adjustment defaults from the Initilize define tables to every channel,
+        /// Writes the fixed adjustment defaults from the Initialize define tables to every channel,
         /// one bulk write per channel. It stops at the first failed write, which can leave earlier
         /// channels already changed.
         /// </summary>
-        public OFFSETGAIN_RESULT InitilizeForAD()  // 入力値補正前の初期化処理
+        public OFFSETGAIN_RESULT InitializeForAD()  // 入力値補正前の初期化処理
         {
             OFFSETGAIN_RESULT result = OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
 
@@ -1256,28 +1256,28 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 int devAddr = 0;
                 List<string> readBitDeviceAddr = new List<string>();
                 List<string> readWordDeviceAddr = new List<string>();
-                UInt16[] destBitValue = new UInt16[SMDevInitilizeDefine_AD.Length];
+                UInt16[] destBitValue = new UInt16[SMDevInitializeDefine_AD.Length];
 
                 int index;
-                for (index = 0; index < SMDevInitilizeDefine_AD.Length; index++)
+                for (index = 0; index < SMDevInitializeDefine_AD.Length; index++)
                 {
-                    devAddr = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SMDevice, (int)SMDevInitilizeDefine_AD[index][0]);
+                    devAddr = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SMDevice, (int)SMDevInitializeDefine_AD[index][0]);
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, (devAddr + channelID * CHANNEL_INTERVAL));
                     readBitDeviceAddr.Add(addr);
 
                     // Column 0 of each row is the item index and column 1 is the value to write.
-                    destBitValue[index] = (UInt16)SMDevInitilizeDefine_AD[index][1];
+                    destBitValue[index] = (UInt16)SMDevInitializeDefine_AD[index][1];
                 }
 
-                UInt16[] destWordValue = new UInt16[SDDevInitilizeDefine_AD.Length];
+                UInt16[] destWordValue = new UInt16[SDDevInitializeDefine_AD.Length];
 
-                for (int i = 0; i < SDDevInitilizeDefine_AD.Length; i++)
+                for (int i = 0; i < SDDevInitializeDefine_AD.Length; i++)
                 {
-                    devAddr = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SDDevice, (int)SDDevInitilizeDefine_AD[i][0]);
+                    devAddr = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.AD_SDDevice, (int)SDDevInitializeDefine_AD[i][0]);
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, (devAddr + channelID * CHANNEL_INTERVAL));
                     readWordDeviceAddr.Add(addr);
 
-                    destWordValue[i] = (UInt16)SDDevInitilizeDefine_AD[i][1];
+                    destWordValue[i] = (UInt16)SDDevInitializeDefine_AD[i][1];
                 }
 
                 ret = WriteALL(readBitDeviceAddr, readWordDeviceAddr, destBitValue, destWordValue);
@@ -1292,7 +1292,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             return result;
         }
 
-        public OFFSETGAIN_RESULT InitilizeForDA()  // 出力値補正前の初期化処理
+        public OFFSETGAIN_RESULT InitializeForDA()  // 出力値補正前の初期化処理
         {
             OFFSETGAIN_RESULT result = OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
             bool ret = false;
@@ -1304,28 +1304,28 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 List<string> readBitDeviceAddr = new List<string>();
                 List<string> readWordDeviceAddr = new List<string>();
 
-                // SMDevInitilizeDefine_DA is empty, so only word devices are written here and the
+                // SMDevInitializeDefine_DA is empty, so only word devices are written here and the
                 // bit count sent is zero.
-                UInt16[] destBitValue = new UInt16[SMDevInitilizeDefine_DA.Length];
+                UInt16[] destBitValue = new UInt16[SMDevInitializeDefine_DA.Length];
 
                 int index;
-                for (index = 0; index < SMDevInitilizeDefine_DA.Length; index++)
+                for (index = 0; index < SMDevInitializeDefine_DA.Length; index++)
                 {
-                    devAddr = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SMDevice, (int)SMDevInitilizeDefine_DA[index][0]);
+                    devAddr = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SMDevice, (int)SMDevInitializeDefine_DA[index][0]);
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, (devAddr + channelID * CHANNEL_INTERVAL));
                     readBitDeviceAddr.Add(addr);
 
-                    destBitValue[index] = (UInt16)SMDevInitilizeDefine_DA[index][1];
+                    destBitValue[index] = (UInt16)SMDevInitializeDefine_DA[index][1];
                 }
 
-                UInt16[] destWordValue = new UInt16[SDDevInitilizeDefine_DA.Length];
-                for (int i = 0; i < SDDevInitilizeDefine_DA.Length; i++)
+                UInt16[] destWordValue = new UInt16[SDDevInitializeDefine_DA.Length];
+                for (int i = 0; i < SDDevInitializeDefine_DA.Length; i++)
                 {
-                    devAddr = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDevInitilizeDefine_DA[i][0]);
+                    devAddr = GetDeviceNum(OFFSETGAIN_TABLE_TYPE.DA_SDDevice, (int)SDDevInitializeDefine_DA[i][0]);
                     addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SD, (devAddr + channelID * CHANNEL_INTERVAL));
                     readWordDeviceAddr.Add(addr);
 
-                    destWordValue[i] = (UInt16)SDDevInitilizeDefine_DA[i][1];
+                    destWordValue[i] = (UInt16)SDDevInitializeDefine_DA[i][1];
                 }
 
                 ret = WriteALL(readBitDeviceAddr, readWordDeviceAddr, destBitValue, destWordValue);
@@ -1905,7 +1905,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             ((int)SDDEVICE_ITEM_DA.AlarmOutputMin),
         };
 
-        public uint[][] SMDevInitilizeDefine_AD =
+        public uint[][] SMDevInitializeDefine_AD =
         {
             // CH初期化処理
             new uint[]{ ((int)SMDEVICE_ITEM_AD.ScaleOver),                  (int)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON },
@@ -1918,7 +1918,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             new uint[]{ ((int)SMDEVICE_ITEM_AD.Convergence),                (int)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON },
             new uint[]{ ((int)SMDEVICE_ITEM_AD.CHDeviationTrigger),         (int)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON }
         };
-        public uint[][] SDDevInitilizeDefine_AD =
+        public uint[][] SDDevInitializeDefine_AD =
         {
             new uint[]{ ((int)SDDEVICE_ITEM_AD.AveProcessMode),             2 },
             new uint[]{ ((int)SDDEVICE_ITEM_AD.AveProcessAssign),           200 },
@@ -1928,11 +1928,11 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         /// <summary>
         /// This table is intentionally empty, so no bit defaults are written for DA.
         /// </summary>
-        public uint[][] SMDevInitilizeDefine_DA =
+        public uint[][] SMDevInitializeDefine_DA =
             {
             };
 
-        public uint[][] SDDevInitilizeDefine_DA =
+        public uint[][] SDDevInitializeDefine_DA =
         {
             new uint[]{ ((int)SDDEVICE_ITEM_DA.DigitalValue),            0 },
             new uint[]{ ((int)SDDEVICE_ITEM_DA.OutputRange),             0 },
