@@ -495,7 +495,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 	/// ユーザーレンジコンボボックス選択変更の処理
 	/// </summary>
 	///
- 	private void OnChangeRengeComboBox(System.Object sender, System.EventArgs e)
+ 	private void OnChangeRangeComboBox(System.Object sender, System.EventArgs e)
 	{	
 		// Setup during Load changes the combo boxes. This guard keeps those changes from sending
 		// anything to the module.
@@ -546,7 +546,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 
 		// The range setting is re-sent for the newly selected channel, using that channel's stored
 		// value for the current range.
-		this.OnChangeRengeComboBox(sender, e);
+		this.OnChangeRangeComboBox(sender, e);
 
 	}
 
@@ -719,7 +719,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 	/// <summary>
 	/// ラジオボタン変更時の処理
 	/// </summary>
-	private void OnChaneRadioButtun(System.Object sender, System.EventArgs e)
+	private void OnChangeRadioButton(System.Object sender, System.EventArgs e)
 	{	
 		if(m_formLoading)
 		{
@@ -1264,7 +1264,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 			this.m_offsetRadioButton.TabIndex = 6;
 			this.m_offsetRadioButton.TabStop = true;
 			this.m_offsetRadioButton.UseVisualStyleBackColor = true;
-			this.m_offsetRadioButton.CheckedChanged += new System.EventHandler(this.OnChaneRadioButtun);
+			this.m_offsetRadioButton.CheckedChanged += new System.EventHandler(this.OnChangeRadioButton);
 			// 
 			// m_adjustComboBox
 			// 
@@ -1289,7 +1289,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 			this.m_userRangeComboBox.Name = "m_userRangeComboBox";
 			this.m_userRangeComboBox.Size = new System.Drawing.Size(200, 20);
 			this.m_userRangeComboBox.TabIndex = 5;
-			this.m_userRangeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnChangeRengeComboBox);
+			this.m_userRangeComboBox.SelectedIndexChanged += new System.EventHandler(this.OnChangeRangeComboBox);
 			// 
 			// m_chComboBox
 			// 

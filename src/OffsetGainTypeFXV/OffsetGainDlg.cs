@@ -93,7 +93,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             m_commErr = false;
             m_formLoading = false;
             // Channel count defaults to 8 until Initialize replaces it with the value returned
-            // through cardNo.
+            // through channelNum.
             m_channelNum = INTELLIOFFSETGAIN_MAX_CH;
         }
 
@@ -105,14 +105,14 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         public virtual Boolean Initialize(UInt32 groupType)
         {
             m_handler = new OffsetGainCabHandler();
-            ushort cardNo = 0;
-            // cardNo is filled in by the unit selection dialog; on false the handler is never
+            ushort channelNum = 0;
+            // channelNum is filled in by the unit selection dialog; on false the handler is never
             // opened.
-            if (!m_handler.ShowUnitSelectDlg(groupType, ref cardNo))
+            if (!m_handler.ShowUnitSelectDlg(groupType, ref channelNum))
             {
                 return false;
             }
-            m_channelNum = cardNo;
+            m_channelNum = channelNum;
             // Opened only after a unit was selected; a failed open leaves the handler created but
             // not open.
             if (!m_handler.Open())
