@@ -418,7 +418,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 UInt16 iModifyStatus = GetModifyStatus();
                 // The mask of adjusted channels and the closing event arguments are passed to
                 // CancelBase for the AD group.
-                CancelBase(ref m_handler, (UInt16)iModifyStatus, OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_AD, 1000, e);
+                CancelBase(ref m_handler, iModifyStatus, OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_AD, 1000, e);
             }
         }
         private UInt16 GetChSelectInfo()
@@ -431,8 +431,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 // Controls[string] returns null for an unknown key, and reading Checked would then
                 // throw, so renaming a check box in the designer breaks this lookup.
                 System.Windows.Forms.CheckBox check   = (System.Windows.Forms.CheckBox)this.m_groupBox.Controls[OFFSET_CHANNEL + i.ToString() + CHECKBOX_STR];
-                bool b                                = check.Checked;
-                if (b)
+                if (check.Checked)
                 {
                     // Channel i sets bit i-1, so ticking channels 1 and 3 gives 0x0005. Only
                     // channels 1 to m_channelNum are read, so a tick on a higher row is ignored.
@@ -456,10 +455,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             // build up across steps.
             for (int i = 1; i <= m_channelNum; i++)
             {
-                bool b                                = false;
                 System.Windows.Forms.CheckBox check   = (System.Windows.Forms.CheckBox)this.m_groupBox.Controls[OFFSET_CHANNEL + i.ToString() + CHECKBOX_STR];
-                b                                     = check.Checked;
-                if (b)
+                if (check.Checked)
                 {
                     System.Windows.Forms.TextBox statusTxt = (System.Windows.Forms.TextBox)this.m_groupBox.Controls[controlID + i.ToString() + TEXTBOX_STR];
                     statusTxt.Text = msg;

@@ -843,16 +843,12 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
         public OFFSETGAIN_RESULT SetOffset(	uint channel)
         {
-            OFFSETGAIN_RESULT result = SetOffsetGain(channel, 0);
-
-            return result;
+            return SetOffsetGain(channel, 0);
         }
 
         public OFFSETGAIN_RESULT SetGain(uint channel)
         {
-            OFFSETGAIN_RESULT result = SetOffsetGain(0, channel);
-
-            return result;
+            return SetOffsetGain(0, channel);
         }
 
         /// <summary>
@@ -1095,7 +1091,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
                 if((selectCh & (1 << ch)) != 0)
                 {
-                    value = GetDeviceAddr( OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, (int)( smDevAddr + ch * CHANNEL_INTERVAL ));
+                    value = GetDeviceAddr( OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, ( smDevAddr + ch * CHANNEL_INTERVAL ));
 
                     ret = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT, value, toggleValue);
                     if( ret == false )
@@ -1105,7 +1101,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
                     if( outputAllow )
                     {
-                        value = GetDeviceAddr( OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, (int)( daOutDevAddr + ch * CHANNEL_INTERVAL ));
+                        value = GetDeviceAddr( OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, ( daOutDevAddr + ch * CHANNEL_INTERVAL ));
 
                         ret = Write(OFFSETGAIN_DEVICE_RW_DATATYPE.OFFSETGAIN_DEVICE_RW_BIT, value, toggleValue);
                         if( ret == false )
@@ -1568,9 +1564,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         {
             // The interface takes device lists as NUL-separated names; an empty list becomes an
             // empty string.
-            string str = String.Join( "\0", device );
-
-            return str;
+            return String.Join( "\0", device );
         }
 
 		~OffsetGainCabHandler()

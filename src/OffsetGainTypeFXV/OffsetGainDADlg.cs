@@ -611,7 +611,7 @@ public class OffsetGainDADlg : OffsetGainDlg
  
 	private void m_adjustComboBox_KeyPress(System.Object sender, KeyPressEventArgs e)
 	{
-		if((((UInt16)(Char.IsDigit(e.KeyChar) ? 1 : 0)) != 0) || (e.KeyChar == '\b'))
+		if(Char.IsDigit(e.KeyChar) || (e.KeyChar == '\b'))
 		{
 			e.Handled = false;
 		}
@@ -673,7 +673,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 			return false;
 		}
 
-		result = (OffsetGainCabHandler.OFFSETGAIN_RESULT)m_handler.ShiftMode(OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_DA);
+		result = m_handler.ShiftMode(OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_DA);
 
         if (OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_SUCCESS != result)
 		{

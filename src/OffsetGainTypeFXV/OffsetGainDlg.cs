@@ -325,8 +325,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                             resetFlg = false;
                         }
                         result = offsetGainCabHandler.SetChangeAllow(type, (ushort)OffsetGainCabHandler.OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_OFF, resetFlg, 0xFF);
-                        // Any nonzero result keeps the form open and resumes watching.
-                        if (0 != (uint)result)
+                        // Any result other than success keeps the form open and resumes watching.
+                        if (OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_SUCCESS != result)
                         {
                             e.Cancel = true;
                             StartErrorWatch(interval);
@@ -347,7 +347,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             if (e.Cancel == false)
             {
                 // ADオフセットゲイン調整用保持エリアの初期化
-                if ((int)type == (int)OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_AD)
+                if (type == OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_AD)
                 {
                     offsetGainCabHandler.FinalizeForAD();
                 }
