@@ -57,7 +57,8 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         public OffsetGainADDlg() : base()
         {
             InitializeComponent();
-            // Each tick runs OnTimer, which calls TimerBase for the AD group with 1000.
+            // Each tick runs OnTimer, which calls TimerBase for the AD group with
+            // INTELLIOFFSETGAIN_TIMER_VAL_AD.
             m_timer          = new System.Windows.Forms.Timer();
             m_timer.Tick    += new System.EventHandler(this.OnTimer);
 
@@ -121,7 +122,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         {
             // The mode switch is tried only after base.Initialize succeeds. The client is disposed
             // on either failure before false is returned.
-            if ( !base.Initialize(0))
+            if ( !base.Initialize((uint)OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_AD))
             {
                 m_handler.DisposeCabClient();
                 return false;
@@ -166,17 +167,17 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             }
 
             // The error watch is paused while the unit is being adjusted. Every return below this
-            // point restarts it with StartErrorWatch(1000), and any new exit path must do the
-            // same. The no-selection return above comes before the pause, so the watch keeps
-            // running in that case.
+            // point restarts it with StartErrorWatch, and any new exit path must do the same. The
+            // no-selection return above comes before the pause, so the watch keeps running in that
+            // case.
             StopErrorWatch();
 
             OffsetGainCabHandler.OFFSETGAIN_RESULT result = OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
 
-            // This call is sent before the operator is asked, with 0 as the second argument and
+            // This call is sent before the operator is asked, with OFF as the second argument and
             // the selected channel mask. If it fails, the question is never shown.
             result = m_handler.SetChangeAllow(OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_AD, 
-                                              0u,
+                                              (uint)OffsetGainCabHandler.OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_OFF,
                                               false,
                                               chSelectInfo);
             if (OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE == result)
@@ -185,7 +186,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 // left to use.
                 m_commErr = true;
                 KillButtonEnable();
-                StartErrorWatch(1000);
+                StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_AD);
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                 return;
             }
@@ -201,14 +202,14 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                                                  System.Windows.Forms.MessageBoxDefaultButton.Button2
                                                  );    
 
-            // Any answer other than Yes, including closing the box, repeats SetChangeAllow with 1
+            // Any answer other than Yes, including closing the box, repeats SetChangeAllow with ON
             // for the same channels before returning.
             if (System.Windows.Forms.DialogResult.Yes != dresult)
             {
                 
                 //Set flag
                 result = m_handler.SetChangeAllow(OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_AD, 
-                                                  1u,
+                                                  (uint)OffsetGainCabHandler.OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON,
                                                    false,
                                                    chSelectInfo);
                 if (OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE == result)
@@ -216,7 +217,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                     m_commErr = true;
                     KillButtonEnable();
                 }
-                StartErrorWatch(1000);
+                StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_AD);
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                 return;
             }
@@ -228,7 +229,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             {
                 m_commErr = true;
                 KillButtonEnable();
-                StartErrorWatch(1000);
+                StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_AD);
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                 return ;
             }
@@ -244,7 +245,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                                                  System.Windows.Forms.MessageBoxButtons.OK,
                                                  System.Windows.Forms.MessageBoxIcon.Information );   
 
-                StartErrorWatch(1000);
+                StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_AD);
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                 return;
             }
@@ -253,7 +254,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             // offset column, and GetModifyStatus reads that text when the dialog closes.
             SetStatusDisp(OFFSET_CHANNEL);
             SetSettingFlg(true);
-            StartErrorWatch(1000);
+            StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_AD);
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
 
@@ -282,21 +283,21 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             }
 
             // The gain step follows the same order as the offset step: pause the watch, send
-            // SetChangeAllow with 0, ask, then either undo with 1 or adjust. Every return from
+            // SetChangeAllow with OFF, ask, then either undo with ON or adjust. Every return from
             // here on restarts the watch.
             StopErrorWatch();
 
             OffsetGainCabHandler.OFFSETGAIN_RESULT result = OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE;
 
             result = m_handler.SetChangeAllow(OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_AD, 
-                                              0u,
+                                              (uint)OffsetGainCabHandler.OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_OFF,
                                               false,
                                               chSelectInfo);
             if (OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE == result)
             {
                 m_commErr = true;
                 KillButtonEnable();
-                StartErrorWatch(1000);
+                StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_AD);
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                 return;
             }
@@ -317,7 +318,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 
                 //Set flag
                 result = m_handler.SetChangeAllow(OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_AD, 
-                                                  1u,
+                                                  (uint)OffsetGainCabHandler.OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON,
                                                    false,
                                                    chSelectInfo);
                 if (OffsetGainCabHandler.OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_FAILURE == result)
@@ -325,7 +326,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                     m_commErr = true;
                     KillButtonEnable();
                 }
-                StartErrorWatch(1000);
+                StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_AD);
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                 return;
             }
@@ -337,7 +338,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             {
                 m_commErr = true;
                 KillButtonEnable();
-                StartErrorWatch(1000);
+                StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_AD);
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                 return;
             }
@@ -352,7 +353,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                                                  System.Windows.Forms.MessageBoxButtons.OK,
                                                  System.Windows.Forms.MessageBoxIcon.Information );   
 
-                StartErrorWatch(1000);
+                StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_AD);
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
                 return;
             }
@@ -361,7 +362,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             // The completed text goes into the gain column, only for the ticked channels.
             SetStatusDisp(GAIN_CHANNEL);
             SetSettingFlg(true);
-            StartErrorWatch(1000);
+            StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_AD);
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
 
@@ -372,16 +373,16 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             // Rows above the unit's channel count are disabled, counting down from channel 8. With
             // m_channelNum = 4, channel is 4 and rows 8, 7, 6 and 5 are disabled. A count of 8 or
             // more disables nothing.
-            channel = 8 - m_channelNum;
+            channel = INTELLIOFFSETGAIN_MAX_CH - m_channelNum;
             for (int i = 0; i < channel; i++)
             {
                 // These names are built the same way as in GetChSelectInfo and must match the
                 // designer Names.
-                System.Windows.Forms.CheckBox check = (System.Windows.Forms.CheckBox)m_groupBox.Controls[OFFSET_CHANNEL + (8 - i).ToString() + CHECKBOX_STR];
+                System.Windows.Forms.CheckBox check = (System.Windows.Forms.CheckBox)m_groupBox.Controls[OFFSET_CHANNEL + (INTELLIOFFSETGAIN_MAX_CH - i).ToString() + CHECKBOX_STR];
                 check.Enabled = false;
-                System.Windows.Forms.TextBox chTextO = (System.Windows.Forms.TextBox)m_groupBox.Controls[OFFSET_CHANNEL + (8 - i).ToString() + TEXTBOX_STR];
+                System.Windows.Forms.TextBox chTextO = (System.Windows.Forms.TextBox)m_groupBox.Controls[OFFSET_CHANNEL + (INTELLIOFFSETGAIN_MAX_CH - i).ToString() + TEXTBOX_STR];
                 chTextO.Enabled = false;
-                System.Windows.Forms.TextBox chTextG = (System.Windows.Forms.TextBox)m_groupBox.Controls[GAIN_CHANNEL + (8 - i).ToString() + TEXTBOX_STR];
+                System.Windows.Forms.TextBox chTextG = (System.Windows.Forms.TextBox)m_groupBox.Controls[GAIN_CHANNEL + (INTELLIOFFSETGAIN_MAX_CH - i).ToString() + TEXTBOX_STR];
                 chTextG.Enabled = false;
             }
             
@@ -402,7 +403,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
         {
             // A failed clear disables the action buttons in the same way a communication failure
             // does.
-            bool result = ClearError(ref m_handler, 1000);
+            bool result = ClearError(ref m_handler, INTELLIOFFSETGAIN_TIMER_VAL_AD);
             if (!result)
             {
                 KillButtonEnable();
@@ -418,7 +419,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 UInt16 iModifyStatus = GetModifyStatus();
                 // The mask of adjusted channels and the closing event arguments are passed to
                 // CancelBase for the AD group.
-                CancelBase(ref m_handler, iModifyStatus, OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_AD, 1000, e);
+                CancelBase(ref m_handler, iModifyStatus, OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_AD, INTELLIOFFSETGAIN_TIMER_VAL_AD, e);
             }
         }
         private UInt16 GetChSelectInfo()
@@ -513,7 +514,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             // method.
             m_formLoading = true;
 
-            StartErrorWatch(1000);
+            StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_AD);
             SetUnitName();
             SetCHControl();
 
@@ -562,7 +563,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
 
         private void OnTimer( object sender, EventArgs e )
         {
-            TimerBase(ref m_handler, OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_AD, 1000);
+            TimerBase(ref m_handler, OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_AD, INTELLIOFFSETGAIN_TIMER_VAL_AD);
         }
 
         private void ErrDetailsButton_Click(object sender, EventArgs e)

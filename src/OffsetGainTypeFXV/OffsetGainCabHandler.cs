@@ -694,7 +694,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
             if (ret == true)
             {
                 addr = GetDeviceAddr(OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM, SER_ERROR_CLEAR);
-                result = Watch(addr, 0, OFFSETGAIN_WRITE_TIMEOUT_DEFAULT, OFFSETGAIN_WATCH_RETRYSPAN_DEFAULT);
+                result = Watch(addr, (int)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_OFF, OFFSETGAIN_WRITE_TIMEOUT_DEFAULT, OFFSETGAIN_WATCH_RETRYSPAN_DEFAULT);
             }
 
             return result;
@@ -877,7 +877,7 @@ namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.O
                 {
                     value = GetDeviceAddr( OFFSETGAIN_DEVICE_TYPE.OFFSETGAIN_DEVICE_SM,( smAddr + ch * CHANNEL_INTERVAL ) );
 
-                    result = Watch( value, 1, OFFSETGAIN_WRITE_TIMEOUT_DEFAULT, OFFSETGAIN_WATCH_RETRYSPAN_DEFAULT );
+                    result = Watch( value, (int)OFFSETGAIN_TOGGLE_VALUE.OFFSETGAIN_VALUE_ON, OFFSETGAIN_WRITE_TIMEOUT_DEFAULT, OFFSETGAIN_WATCH_RETRYSPAN_DEFAULT );
                     if( OFFSETGAIN_RESULT.OFFSETGAIN_RESULT_SUCCESS != result )
                     {
                         // On timeout the change request is reasserted for the channels the caller

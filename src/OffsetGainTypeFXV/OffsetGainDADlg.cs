@@ -239,7 +239,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 	{
 		// On any failed step the client is released before returning, so no connection is left
 		// open when the dialog is not shown.
-		if(!base.Initialize(1u))
+		if(!base.Initialize((uint)OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_DA))
 		{
 			m_handler.DisposeCabClient();
 			return false;
@@ -294,7 +294,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 		Int16.TryParse(strAdjust, out tune);
 
 		// チューニング量：1～3000以外はエラー
-		if ((1 > tune) || (3000 < tune))
+		if ((INTELLIOFFSETGAIN_TUNING_VAL_MIN > tune) || (INTELLIOFFSETGAIN_TUNING_VAL_MAX < tune))
 		{
 			// エラーメッセージ
 			strMsg = m_stringTable.GetString(GXW3StringID.IDS_OFFSETGAIN_TUNING_VALUE);
@@ -344,7 +344,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 			this.KillButtonEnable();
 			// Error watching was stopped before the send, so it must be restarted on this path
 			// too, or polling stays off.
-			StartErrorWatch(1000u);
+			StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_DA);
 			Cursor.Current = System.Windows.Forms.Cursors.Default;
 			return;
 		}
@@ -363,7 +363,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 
 		SetSettingFlg(true);
 
-		StartErrorWatch(1000u);
+		StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_DA);
 		
 		Cursor.Current = System.Windows.Forms.Cursors.Default;
 
@@ -377,7 +377,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 	{
 		// Items are removed from the last index downward so the indexes still to be removed stay
 		// valid. With 4 channels this removes 7, 6, 5 and 4, leaving CH1–CH4.
-		for(int i = 8 - 1; i >= m_channelNum; --i)
+		for(int i = INTELLIOFFSETGAIN_MAX_CH - 1; i >= m_channelNum; --i)
 		{
 			m_chComboBox.Items.RemoveAt(i);
 		}
@@ -402,24 +402,24 @@ public class OffsetGainDADlg : OffsetGainDlg
 		int availablecount = 0;
 
 		// With 4 channels this gives 4, so the loop disables CH8, CH7, CH6 and CH5.
-		availablecount = 8 - m_channelNum;
+		availablecount = INTELLIOFFSETGAIN_MAX_CH - m_channelNum;
 
 		for (int index = 0; index < availablecount; index++)
 		{
 			// The key is built from name parts and must match a control's Name in the designer.
 			// ControlCollection returns null for an unknown key, which then fails at .Enabled.
 			Label label = (Label)m_groupBox.Controls[
-				OFFSET_CHANNEL + (8 - index).ToString() + LABEL_STR];
+				OFFSET_CHANNEL + (INTELLIOFFSETGAIN_MAX_CH - index).ToString() + LABEL_STR];
 				
 			label.Enabled = false;
 
 			TextBox offsetBox = (TextBox)m_groupBox.Controls[
-				OFFSET_CHANNEL + (8 - index).ToString() + TEXTBOX_STR];
+				OFFSET_CHANNEL + (INTELLIOFFSETGAIN_MAX_CH - index).ToString() + TEXTBOX_STR];
 			
 			offsetBox.Enabled = false;
 
 			TextBox gainBox = (TextBox)m_groupBox.Controls[
-				GAIN_CHANNEL + (8 - index).ToString() + TEXTBOX_STR];
+				GAIN_CHANNEL + (INTELLIOFFSETGAIN_MAX_CH - index).ToString() + TEXTBOX_STR];
 			
 			gainBox.Enabled = false;
 
@@ -568,7 +568,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 			ref m_handler,
 			modify,
 			OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_DA,
-			1000u,
+			INTELLIOFFSETGAIN_TIMER_VAL_DA,
 			e
 			);
     }
@@ -599,7 +599,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 	private void OnErrorClear()
 	{
 		// When the clear succeeds the buttons stay as they are. On failure they are disabled.
-		bool result = ClearError(ref m_handler, 1000u);
+		bool result = ClearError(ref m_handler, INTELLIOFFSETGAIN_TIMER_VAL_DA);
 
 		if (true == result)
 		{
@@ -629,7 +629,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 	{
 		m_formLoading = true;
 		///Start Timer	
-		StartErrorWatch(1000u);
+		StartErrorWatch(INTELLIOFFSETGAIN_TIMER_VAL_DA);
 
 		///Set UnitName
 		SetUnitName();
@@ -763,7 +763,7 @@ public class OffsetGainDADlg : OffsetGainDlg
 	/// <param name="e">イベントデータ</param>
 	private void OnTimer(System.Object sender, System.EventArgs e)
 	{
-        this.TimerBase ( ref m_handler, OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_DA, 1000u);
+        this.TimerBase ( ref m_handler, OffsetGainCabHandler.OFFSETGAIN_GROUP_TYPE.OFFSETGAIN_GROUP_DA, INTELLIOFFSETGAIN_TIMER_VAL_DA);
 	}
 
 
